@@ -1,0 +1,49 @@
+using MediatR;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Caching.Hybrid;
+using Dalnotor.Common.Application.Abstractions;
+using Dalnotor.Common.Core.Results;
+
+namespace Dalnotor.Common.Application.Behaviors;
+
+/// <summary>
+/// Replays the cached result of a command when the same X-Idempotency-Key header arrives again.
+/// </summary>
+internal sealed class IdempotencyBehavior<TRequest, TResponse>(
+    IHttpContextAccessor accessor,
+    HybridCache cache) :
+    IPipelineBehavior<TRequest, TResponse>
+    where TRequest : ICommandBase
+    where TResponse : Result
+{
+    public async Task<TResponse> Handle(TRequest request, RequestHandlerDelegate<TResponse> next, CancellationToken ct)
+    {
+        var context = accessor.HttpContext;
+
+        // No HTTP context, no header or an empty key runs the command normally without caching.
+        if (context is not null && context.Request.Headers.TryGetValue("X-Idempotency-Key", out var keyHeaderValues))
+        {
+            // Only the first header value is used as the key.
+            var key = keyHeaderValues.FirstOrDefault();
+
+            if (!string.IsNullOrEmpty(key))
+            {
+                var cacheKey = ToCommandKey(key);
+
+                // The first call runs the handler and caches its result; later calls with the key
+                // get the cached response, failures included.
+                var response = await cache.GetOrCreateAsync(cacheKey, _ => new ValueTask<TResponse>(next(ct)), cancellationToken: ct);
+
+                return response;
+            }
+        }
+
+        return await next(ct);
+    }
+
+    /// <summary>
+    /// Prefixing with the request type keeps equal keys on different commands apart.
+    /// </summary>
+    private static string ToCommandKey(string key) =>
+        $"{typeof(TRequest)}-{key}";
+}

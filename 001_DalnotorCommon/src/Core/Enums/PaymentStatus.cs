@@ -1,0 +1,15 @@
+namespace Dalnotor.Common.Core.Enums;
+
+public enum PaymentStatus
+{
+    /// <summary>
+    /// None marks an unset status.
+    /// </summary>
+    None = 0,
+
+    Pending = 1,
+
+    Succeeded = 2,
+
+    Failed = 3
+}

@@ -1,0 +1,32 @@
+using Dalnotor.Common.Core.Abstractions;
+using Dalnotor.Common.SourceGenerators.Attributes;
+using Dalnotor.Common.SourceGenerators.Converters.Guid;
+using Dalnotor.Common.SourceGenerators.Generators.Abstractions.VO;
+
+using Newtonsoft.Json;
+
+namespace Dalnotor.Common.Core.ValueObjects;
+
+[ValueObject(typeof(string))]
+public readonly partial struct AggregatorInvoiceId : IValueObject<AggregatorInvoiceId, string>
+{
+    [JsonConstructor]
+    private AggregatorInvoiceId(string value)
+    {
+        Value = value;
+    }
+
+    /// <summary>
+    /// Rejects null, empty and whitespace-only values; the value is kept as given, with no
+    /// trimming.
+    /// </summary>
+    public static AggregatorInvoiceId Create(string value)
+    {
+        if (string.IsNullOrWhiteSpace(value))
+        {
+            throw new ArgumentException("Value cannot be empty.", nameof(value));
+        }
+
+        return new AggregatorInvoiceId(value);
+    }
+}

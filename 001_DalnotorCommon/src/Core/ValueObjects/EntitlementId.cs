@@ -1,0 +1,34 @@
+using Dalnotor.Common.Core.Abstractions;
+using Dalnotor.Common.SourceGenerators.Attributes;
+using Dalnotor.Common.SourceGenerators.Converters.Guid;
+using Dalnotor.Common.SourceGenerators.Generators.Abstractions.VO;
+
+using Newtonsoft.Json;
+
+namespace Dalnotor.Common.Core.ValueObjects;
+
+[ValueObject(typeof(Guid))]
+public readonly partial struct EntitlementId : IValueObject<EntitlementId, Guid>
+{
+    [JsonConstructor]
+    private EntitlementId(Guid value)
+    {
+        Value = value;
+    }
+
+    public static EntitlementId Create(Guid value)
+    {
+        // Guid.Empty is rejected so an unset id can't pass as a real one.
+        if (value == Guid.Empty)
+        {
+            throw new ArgumentException("Value cannot be Guid.Empty.", nameof(value));
+        }
+
+        return new EntitlementId(value);
+    }
+
+    /// <summary>
+    /// Version 7 GUIDs start with a timestamp, so ids created later sort after earlier ones.
+    /// </summary>
+    public static EntitlementId CreateNew() => new EntitlementId(Guid.CreateVersion7());
+}

@@ -1,0 +1,3 @@
+namespace Dalnotor.Common.Shared.Exceptions;
+
+internal sealed class CommonException(string message) : Exception(message);
