@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using Dalnotor.Common.Core.Abstractions;
-using Dalnotor.Common.Utilities;
 
 namespace Dalnotor.Common;
 

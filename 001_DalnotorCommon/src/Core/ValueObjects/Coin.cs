@@ -2,8 +2,6 @@ using System.Globalization;
 
 using Dalnotor.Common.Core.Abstractions;
 using Dalnotor.Common.SourceGenerators.Attributes;
-using Dalnotor.Common.SourceGenerators.Converters.Guid;
-using Dalnotor.Common.SourceGenerators.Generators.Abstractions.VO;
 
 using Newtonsoft.Json;
 

@@ -1,6 +1,5 @@
 using Dalnotor.Common.Core.Abstractions;
 using Dalnotor.Common.SourceGenerators.Attributes;
-using Dalnotor.Common.SourceGenerators.Converters.Guid;
 
 using Microsoft.AspNetCore.DataProtection;
 

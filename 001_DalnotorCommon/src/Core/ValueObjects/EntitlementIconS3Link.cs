@@ -14,7 +14,7 @@ public static class EntitlementIconS3Link
 
     public static S3Link Create(CommonOptions.S3Options options, EntitlementId entitlementId, string fileExtension)
     {
-        return new S3Link(options, skipPathBaseReplacement: true, BuildKey(entitlementId, fileExtension));
+        return new S3Link(options, isPublicBucket: true, BuildKey(entitlementId, fileExtension));
     }
 
     /// <summary>

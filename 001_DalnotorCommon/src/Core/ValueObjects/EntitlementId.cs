@@ -1,7 +1,5 @@
 using Dalnotor.Common.Core.Abstractions;
 using Dalnotor.Common.SourceGenerators.Attributes;
-using Dalnotor.Common.SourceGenerators.Converters.Guid;
-using Dalnotor.Common.SourceGenerators.Generators.Abstractions.VO;
 
 using Newtonsoft.Json;
 

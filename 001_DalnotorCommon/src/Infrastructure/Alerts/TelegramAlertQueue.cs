@@ -1,5 +1,4 @@
 using System.Threading.Channels;
-using Dalnotor.Common.Domain.Common.Configurations;
 using Dalnotor.Common.Shared.Abstractions;
 using Dalnotor.Common.Shared.Enums;
 

@@ -1,4 +1,3 @@
-using Dalnotor.Common.Domain.Common.Configurations;
 using Microsoft.Extensions.Caching.Hybrid;
 
 namespace Dalnotor.Common.Infrastructure.Caching;

@@ -3,7 +3,7 @@ using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.EntityFrameworkCore.Diagnostics;
 using Dalnotor.Common.Core.Abstractions;
 using Dalnotor.Common.Core.Aggregates.Base;
-using Dalnotor.Common.Core.Models.User;
+using static Dalnotor.Common.Core.Models.User;
 
 namespace Dalnotor.Common.Infrastructure.Interceptors;
 

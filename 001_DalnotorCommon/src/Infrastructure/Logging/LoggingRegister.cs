@@ -1,5 +1,4 @@
 using System.Globalization;
-using Dalnotor.Common.Domain.Common.Configurations;
 using Serilog;
 using Serilog.Events;
 using Serilog.Sinks.SystemConsole.Themes;

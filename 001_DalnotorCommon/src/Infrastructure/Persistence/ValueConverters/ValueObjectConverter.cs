@@ -12,6 +12,10 @@ namespace Dalnotor.Common.Infrastructure.Persistence.ValueConverters;
 public sealed class ValueObjectConverter<TId, TIdType> : ValueConverter<TId, TIdType>
     where TId : struct, IValueObject<TId, TIdType>
 {
+    public ValueObjectConverter() : base(v => v.Value, Create())
+    {
+    }
+
     // ReSharper disable once UnusedMember.Local
     private static Expression<Func<TIdType, TId>> Create()
     {
