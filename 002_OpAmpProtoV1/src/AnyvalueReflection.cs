@@ -43,10 +43,10 @@ namespace OpAmp.Proto.V1 {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::OpAmp.Proto.V1.AnyValue), global::OpAmp.Proto.V1.AnyValue.Parser, new[]{ "StringValue", "BoolValue", "IntValue", "DoubleValue", "ArrayValue", "KvlistValue", "BytesValue" }, new[]{ "Value" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::OpAmp.Proto.V1.ArrayValue), global::OpAmp.Proto.V1.ArrayValue.Parser, new[]{ "Values" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::OpAmp.Proto.V1.KeyValueList), global::OpAmp.Proto.V1.KeyValueList.Parser, new[]{ "Values" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::OpAmp.Proto.V1.KeyValue), global::OpAmp.Proto.V1.KeyValue.Parser, new[]{ "Key", "Value" }, null, null, null, null, null)}));
+            new pbr::GeneratedClrTypeInfo(typeof(global::OpAmp.Proto.V1.AnyValue), global::OpAmp.Proto.V1.AnyValue.Parser, new[]{ "StringValue", "BoolValue", "IntValue", "DoubleValue", "ArrayValue", "KvlistValue", "BytesValue" }, new[]{ "Value" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::OpAmp.Proto.V1.ArrayValue), global::OpAmp.Proto.V1.ArrayValue.Parser, new[]{ "Values" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::OpAmp.Proto.V1.KeyValueList), global::OpAmp.Proto.V1.KeyValueList.Parser, new[]{ "Values" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::OpAmp.Proto.V1.KeyValue), global::OpAmp.Proto.V1.KeyValue.Parser, new[]{ "Key", "Value" }, null, null, null, null)}));
     }
     #endregion
 

@@ -1,0 +1,176 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace OpAmp.Proto.V1 {
+
+#region Messages
+
+[global::System.Diagnostics.DebuggerDisplay("{ToString(),nq}")]
+internal sealed class CertificateRequest : pb::IMessage<CertificateRequest>
+    , pb::IBufferMessage
+{
+  private static readonly pb::MessageParser<CertificateRequest> _parser = new pb::MessageParser<CertificateRequest>(() => new CertificateRequest());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CertificateRequest> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::OpAmp.Proto.V1.OpampReflection.Descriptor.MessageTypes[4]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CertificateRequest() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CertificateRequest(CertificateRequest other) : this() {
+    csr_ = other.csr_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CertificateRequest Clone() {
+    return new CertificateRequest(this);
+  }
+
+  /// <summary>Field number for the "csr" field.</summary>
+  public const int CsrFieldNumber = 1;
+  private pb::ByteString csr_ = pb::ByteString.Empty;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pb::ByteString Csr {
+    get { return csr_; }
+    set {
+      csr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CertificateRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CertificateRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Csr != other.Csr) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Csr.Length != 0) hash ^= Csr.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Csr.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteBytes(Csr);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Csr.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeBytesSize(Csr);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CertificateRequest other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Csr.Length != 0) {
+      Csr = other.Csr;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+    input.ReadRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Csr = input.ReadBytes();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+#endregion
+
+}
+
+#endregion
