@@ -11,7 +11,7 @@ start_postgres() {
   PGDATA_DIR=$(mktemp -d /tmp/dalnotor-pg.XXXXXX)
   chown postgres "$PGDATA_DIR"
   su postgres -s /bin/sh -c "$PGBIN/initdb -D '$PGDATA_DIR/data' -U postgres --auth=trust >/dev/null" || return 1
-  su postgres -s /bin/sh -c "$PGBIN/pg_ctl -D '$PGDATA_DIR/data' -l '$PGDATA_DIR/log' -w -o \"-h 127.0.0.1 -p $PGPORT -k '$PGDATA_DIR'\" start >/dev/null" || { cat "$PGDATA_DIR/log"; return 1; }
+  su postgres -s /bin/sh -c "$PGBIN/pg_ctl -D '$PGDATA_DIR/data' -l '$PGDATA_DIR/log' -w -o \"-h 127.0.0.1 -p $PGPORT -c max_connections=300 -k '$PGDATA_DIR'\" start >/dev/null" || { cat "$PGDATA_DIR/log"; return 1; }
   STARTED_PGDATA="$PGDATA_DIR"
 }
 

@@ -263,6 +263,7 @@ public sealed class RegistrarCommon
     private void AddPresentation<TContext>(CommonOptions options)
         where TContext : ApplicationDbContextBase
     {
+        _services.AddHttpContextAccessor();
         _services.AddSingleton<ICurrentUserProvider, CurrentUserProvider>();
         
         _services.ConfigureHttpJsonOptions(o =>
