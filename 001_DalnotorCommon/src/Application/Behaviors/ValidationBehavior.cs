@@ -12,6 +12,8 @@ namespace Dalnotor.Common.Application.Behaviors;
 internal sealed class ValidationBehavior<TRequest, TResponse>(IEnumerable<IValidator<TRequest>> validators)
     : IPipelineBehavior<TRequest, TResponse> where TRequest : IBaseRequest where TResponse : Result
 {
+    private const string ValidationMessage = "Вы где-то ошиблись... Попробуйте исправить ошибки и повторить";
+
     public async Task<TResponse> Handle(
         TRequest request,
         RequestHandlerDelegate<TResponse> next,
@@ -50,7 +52,7 @@ internal sealed class ValidationBehavior<TRequest, TResponse>(IEnumerable<IValid
         if (typeof(TResult) == typeof(Result))
         {
             return ValidationResult
-                .WithErrors("Вы где-то ошиблись... Попробуйте исправить ошибки и повторить", errors) as
+                .WithErrors(ValidationMessage, errors) as
                     TResult;
         }
 
@@ -60,6 +62,6 @@ internal sealed class ValidationBehavior<TRequest, TResponse>(IEnumerable<IValid
             .GetGenericTypeDefinition()
             .MakeGenericType(typeof(TResult).GenericTypeArguments[0])
             .GetMethod(nameof(ValidationResult.WithErrors))!
-            .Invoke(null, [errors]);
+            .Invoke(null, [ValidationMessage, errors]);
     }
 }
