@@ -1,4 +1,6 @@
 using System.Text.Json.Serialization;
+using System.Net;
+using System.Net.Mail;
 using System.Reflection;
 
 using Amazon.S3;
@@ -15,6 +17,7 @@ using Medallion.Threading;
 using Medallion.Threading.Postgres;
 
 using Microsoft.AspNetCore.Cors.Infrastructure;
+using Microsoft.AspNetCore.DataProtection;
 using Microsoft.AspNetCore.Diagnostics.HealthChecks;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Http.Json;
@@ -40,6 +43,7 @@ using Dalnotor.Common.Core.Extensions;
 using Dalnotor.Common.Infrastructure;
 using Dalnotor.Common.Infrastructure.Alerts;
 using Dalnotor.Common.Infrastructure.Caching;
+using Dalnotor.Common.Infrastructure.EmailSenders;
 using Dalnotor.Common.Infrastructure.Logging;
 using Dalnotor.Common.Infrastructure.Persistence;
 using Dalnotor.Common.Infrastructure.Persistence.Interceptors;
@@ -159,8 +163,10 @@ public sealed class RegistrarCommon
         _services.AddScoped<IDbContextProvider, DbContextProvider<TContext>>();
 
         AddDb<TContext>();
+        _services.AddDataProtection().PersistKeysToDbContext<TContext>();
         
         TryAddS3(_services, options);
+        TryAddEmail(_services, options);
         AddLogginCachingTracing(_services, _loggingBuilder, _environment, options);
         
         AddCustomTelegramAlerts();
@@ -255,6 +261,27 @@ public sealed class RegistrarCommon
 
             return client;
         });
+    }
+    #endregion
+
+    #region Email
+    private static void TryAddEmail(IServiceCollection services, CommonOptions options)
+    {
+        var email = options.Infrastructure.Email;
+        if (email is null)
+        {
+            return;
+        }
+
+        services.AddFluentEmail(email.SenderEmail, email.SenderName)
+            .AddSmtpSender(() => new SmtpClient(email.SmtpHost, email.Port)
+            {
+                EnableSsl = email.EnableSsl,
+                Credentials = new NetworkCredential(email.Username, email.Password),
+                Timeout = (int)email.Timeout.TotalMilliseconds
+            });
+
+        services.AddScoped<IApplicationEmailSender<TextEmailSender.TextEmailViewModel>, TextEmailSender>();
     }
     #endregion
     #endregion

@@ -31,7 +31,7 @@ internal sealed class TelegramSink(string botToken, string chatId, Func<LogEvent
     {
         var message = messageFactory(logEvent);
         using var response = _httpClient
-            .PostAsJsonAsync($"bot{botToken}/sendMessage", new { chat_id = chatId, text = message.Text })
+            .PostAsJsonAsync($"./bot{botToken}/sendMessage", new { chat_id = chatId, text = message.Text })
             .GetAwaiter()
             .GetResult();
         response.EnsureSuccessStatusCode();

@@ -21,8 +21,9 @@ internal sealed class TelegramAlertSender(
 
         string text = TelegramAlertMessageFormatter.Format(message, environment, DateTime.UtcNow);
         // The token is part of the URL path, so the client's base address must end with a slash
-        // for this relative path to resolve.
-        string path = $"bot{telegram.Token}/sendMessage";
+        // for this relative path to resolve. The leading "./" keeps the colon in a bot token from
+        // being read as a URI scheme.
+        string path = $"./bot{telegram.Token}/sendMessage";
 
         using HttpResponseMessage response = await httpClient.PostAsJsonAsync(path, new SendMessageRequest
         {
