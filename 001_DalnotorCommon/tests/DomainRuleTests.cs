@@ -104,8 +104,7 @@ public sealed class DomainRuleTests
     [Fact]
     public void Game_server_connections_keep_their_type_and_entitlements_their_payload_type()
     {
-        var server = new GameServerAggregate("Main", "1.0");
-        server.AddConnection(new TestRcon("127.0.0.1", 1, "a"));
+        var server = new GameServerAggregate("Main", "1.0", [new TestRcon("127.0.0.1", 1, "a")]);
         server.AddConnection(new TestQuery("127.0.0.1", 2));
         Assert.Equal([GameServerRemoteConnectionType.Rcon, GameServerRemoteConnectionType.Query], server.Connections.Select(c => c.Type));
 

@@ -19,11 +19,17 @@ namespace Dalnotor.Common.Tests;
 public sealed class OutsideServiceTests
 {
     [Fact]
-    public async Task Queued_alerts_are_posted_to_the_bot_api_cut_and_retried()
+    public async Task Queued_alerts_are_posted_to_the_bot_api_cut_and_retried_after_errors_and_timeouts()
     {
         var calls = 0;
         var telegram = new CapturingHandler("api.telegram.org",
-            _ => Interlocked.Increment(ref calls) == 1 ? HttpStatusCode.InternalServerError : HttpStatusCode.OK);
+            _ => Interlocked.Increment(ref calls) switch
+            {
+                1 => HttpStatusCode.InternalServerError,
+                // A timeout inside the HTTP client, while the worker's own token is not cancelled.
+                2 => throw new TaskCanceledException(),
+                _ => HttpStatusCode.OK
+            });
         await using var app = TestHost.Build(TestHost.Settings(), services: s =>
             s.ConfigureHttpClientDefaults(b => b.ConfigurePrimaryHttpMessageHandler(() => telegram)));
         // Set after AddCommon: the worker reads Telegram from the options at start, while Serilog's Telegram
@@ -36,12 +42,12 @@ public sealed class OutsideServiceTests
         queue.Queue(42, "Payment failed", "order stuck", AlertLevel.Error, "{\"order\":42}");
         queue.Queue(43, "Long", new string('x', 5000), AlertLevel.Warning, "");
 
-        var requests = await Eventually.Until(() => telegram.Requests.ToArray(), r => r.Length >= 3);
-        Assert.Equal(3, requests.Length);
+        var requests = await Eventually.Until(() => telegram.Requests.ToArray(), r => r.Length >= 4);
+        Assert.Equal(4, requests.Length);
         Assert.All(requests, r => Assert.Equal("/bot123:abc/sendMessage", r.Path));
-        // The retry formats the same alert again, at a later time.
+        // Each retry formats the same alert again, at a later time.
         var time = new System.Text.RegularExpressions.Regex(@"\d\d\.\d\d\.\d{4} \d\d:\d\d:\d\d");
-        Assert.Equal(time.Replace(requests[0].Body, ""), time.Replace(requests[1].Body, ""));
+        Assert.Single(requests[..3].Select(r => time.Replace(r.Body, "")).Distinct());
         var first = JsonDocument.Parse(requests[0].Body).RootElement;
         Assert.Equal("-100", first.GetProperty("chat_id").GetString());
         Assert.Equal("""
@@ -56,7 +62,7 @@ public sealed class OutsideServiceTests
                         {"order":42}
                         ```
                         """, first.GetProperty("text").GetString());
-        var cut = JsonDocument.Parse(requests[2].Body).RootElement.GetProperty("text").GetString()!;
+        var cut = JsonDocument.Parse(requests[3].Body).RootElement.GetProperty("text").GetString()!;
         Assert.Equal(4096, cut.Length);
         Assert.EndsWith("xx...", cut);
     }

@@ -1,9 +1,11 @@
+using System.Security.Claims;
 using FluentValidation;
 using MediatR;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
 using Dalnotor.Common.Application.Abstractions;
 using Dalnotor.Common.Core.Results;
+using Serilog;
 
 namespace Dalnotor.Common.Tests;
 
@@ -82,16 +84,19 @@ public sealed class PipelineTests
     }
 
     [Fact]
-    public async Task Repeated_idempotency_key_replays_the_first_result()
+    public async Task Repeated_idempotency_key_replays_the_first_result_to_the_same_user_only()
     {
         await using var app = await TestHost.StartAsync();
         var accessor = app.Services.GetRequiredService<IHttpContextAccessor>();
         var mediator = app.Services.GetRequiredService<IMediator>();
         var calls = PipelineHandlers.Calls;
 
-        async Task<string?> SendWithKey(string key)
+        async Task<string?> SendWithKey(string key, string user = "first user")
         {
-            accessor.HttpContext = new DefaultHttpContext();
+            accessor.HttpContext = new DefaultHttpContext
+            {
+                User = new ClaimsPrincipal(new ClaimsIdentity([new Claim(ClaimTypes.NameIdentifier, user)], "test"))
+            };
             accessor.HttpContext.Request.Headers["X-Idempotency-Key"] = key;
             return (await mediator.Send(new CreateItemCommand("item"))).Value;
         }
@@ -99,7 +104,21 @@ public sealed class PipelineTests
         var first = await SendWithKey("key-1");
         Assert.Equal(first, await SendWithKey("key-1"));
         Assert.NotEqual(first, await SendWithKey("key-2"));
-        Assert.Equal(calls + 2, PipelineHandlers.Calls);
+        Assert.NotEqual(first, await SendWithKey("key-1", "second user"));
+        Assert.Equal(calls + 3, PipelineHandlers.Calls);
+    }
+
+    [Fact]
+    public async Task Command_log_names_the_request_without_its_values()
+    {
+        await using var app = await TestHost.StartAsync();
+        var capture = new LogCapture();
+        Log.Logger = new LoggerConfiguration().WriteTo.Sink(capture).CreateLogger();
+
+        await app.Services.GetRequiredService<IMediator>().Send(new RenameCommand("p@ssw0rd"));
+
+        Assert.Contains("Mediatr request: \"RenameCommand\"", capture.Messages);
+        Assert.DoesNotContain(capture.Messages, m => m.Contains("p@ssw0rd"));
     }
 
     [Fact]

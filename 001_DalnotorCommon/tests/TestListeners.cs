@@ -9,6 +9,8 @@ using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using Serilog.Core;
+using Serilog.Events;
 
 // Every host replaces Serilog's global logger, so hosts of different tests must not start at once.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -66,6 +68,16 @@ internal sealed class CapturingHandler(string host, Func<HttpRequestMessage, Htt
         Requests.Enqueue((request.RequestUri!.AbsolutePath, request.Content!.ReadAsStringAsync().Result));
         return new HttpResponseMessage(answer(request));
     }
+}
+
+/// <summary>
+/// A Serilog sink that keeps the rendered message of each event.
+/// </summary>
+internal sealed class LogCapture : ILogEventSink
+{
+    public ConcurrentQueue<string> Messages { get; } = new();
+
+    public void Emit(LogEvent logEvent) => Messages.Enqueue(logEvent.RenderMessage());
 }
 
 /// <summary>

@@ -1,3 +1,4 @@
+using System.Security.Claims;
 using MediatR;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Caching.Hybrid;
@@ -7,7 +8,7 @@ using Dalnotor.Common.Core.Results;
 namespace Dalnotor.Common.Application.Behaviors;
 
 /// <summary>
-/// Replays the cached result of a command when the same X-Idempotency-Key header arrives again.
+/// Replays the cached result of a command when the same user sends the same X-Idempotency-Key header again.
 /// </summary>
 internal sealed class IdempotencyBehavior<TRequest, TResponse>(
     IHttpContextAccessor accessor,
@@ -28,7 +29,10 @@ internal sealed class IdempotencyBehavior<TRequest, TResponse>(
 
             if (!string.IsNullOrEmpty(key))
             {
-                var cacheKey = ToCommandKey(key);
+                // Internal users carry their id in NameIdentifier, external ones in "uid".
+                var userId = context.User.FindFirst(ClaimTypes.NameIdentifier)?.Value
+                             ?? context.User.FindFirst("uid")?.Value;
+                var cacheKey = ToCommandKey(userId, key);
 
                 // The first call runs the handler and caches its result; later calls with the key
                 // get the cached response, failures included.
@@ -42,8 +46,9 @@ internal sealed class IdempotencyBehavior<TRequest, TResponse>(
     }
 
     /// <summary>
-    /// Prefixing with the request type keeps equal keys on different commands apart.
+    /// Prefixing with the request type and the user id keeps equal keys on different commands and of
+    /// different users apart.
     /// </summary>
-    private static string ToCommandKey(string key) =>
-        $"{typeof(TRequest)}-{key}";
+    private static string ToCommandKey(string? userId, string key) =>
+        $"{typeof(TRequest)}-{userId}-{key}";
 }

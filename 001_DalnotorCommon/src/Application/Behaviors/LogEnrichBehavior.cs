@@ -25,9 +25,9 @@ internal sealed class LogEnrichBehavior<TRequest, TResponse>(ILogger<TRequest> l
     {
         using (LogContext.PushProperty("Mediatr request name", typeof(TRequest).Name))
         {
-            // The request is serialized whole, so every property, sensitive ones included, reaches
-            // the log.
-            logger.HandleRequestStarting(JsonSerializer.Serialize(request));
+            // Only the request type is logged, so no property of the request, a password or another
+            // credential included, reaches the log.
+            logger.HandleRequestStarting(typeof(TRequest).Name);
 
             try
             {

@@ -56,7 +56,7 @@ internal sealed class TelegramAlertProcessor
                 await _sender.SendAsync(message, ct);
                 break;
             }
-            catch (OperationCanceledException)
+            catch (OperationCanceledException) when (ct.IsCancellationRequested)
             {
                 throw;
             }

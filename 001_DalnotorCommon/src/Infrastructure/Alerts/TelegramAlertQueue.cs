@@ -15,7 +15,7 @@ internal sealed class TelegramAlertQueue : ITelegramAlertQueue
     /// </summary>
     private readonly Channel<TelegramAlertMessage> _channel = Channel.CreateBounded<TelegramAlertMessage>(new BoundedChannelOptions(128)
     {
-        FullMode = BoundedChannelFullMode.DropWrite,
+        FullMode = BoundedChannelFullMode.Wait,
         SingleReader = true,
         SingleWriter = false
     });

@@ -39,9 +39,7 @@ public sealed class GameServerAggregate : Aggregate<GameServerId>, IHasOptimisti
                                IReadOnlyCollection<IGameServerRemoteConnection> connections)
         : this(name, version)
     {
-        // Replaces the default list with an array, so AddConnection and RemoveConnection on an
-        // instance built this way throw NotSupportedException.
-        Connections = connections.Select(c => new GameServerRemoteConnectionEntity(c)).ToArray();
+        Connections = connections.Select(c => new GameServerRemoteConnectionEntity(c)).ToList();
     }
 
     public void AddConnection(IGameServerRemoteConnection connection)
