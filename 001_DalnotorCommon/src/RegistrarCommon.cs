@@ -48,6 +48,7 @@ using Dalnotor.Common.Infrastructure.Logging;
 using Dalnotor.Common.Infrastructure.Persistence;
 using Dalnotor.Common.Infrastructure.Persistence.Interceptors;
 using Dalnotor.Common.Infrastructure.Tracing;
+using Dalnotor.Common.Presentation;
 using Dalnotor.Common.Presentation.Abstractions;
 using Dalnotor.Common.Presentation.Extensions;
 using Dalnotor.Common.Presentation.HostedServices;
@@ -338,21 +339,21 @@ public sealed class RegistrarCommon
     {
         services.AddRateLimiter(options =>
         {
-            options.AddFixedWindowLimiter("auth", opt =>
+            options.AddFixedWindowLimiter(CommonPresentationConstants.RateLimitPolicies.Auth, opt =>
             {
                 opt.Window = TimeSpan.FromMinutes(1);
                 opt.PermitLimit = 100;
                 opt.QueueLimit = 0;
             });
 
-            options.AddFixedWindowLimiter("payment-webhook", opt =>
+            options.AddFixedWindowLimiter(CommonPresentationConstants.RateLimitPolicies.PaymentWebhook, opt =>
             {
                 opt.Window = TimeSpan.FromMinutes(1);
                 opt.PermitLimit = 100;
                 opt.QueueLimit = 0;
             });
 
-            options.AddFixedWindowLimiter("default", opt =>
+            options.AddFixedWindowLimiter(CommonPresentationConstants.RateLimitPolicies.Default, opt =>
             {
                 opt.Window = TimeSpan.FromMinutes(1);
                 opt.PermitLimit = 100;
@@ -365,7 +366,7 @@ public sealed class RegistrarCommon
     #region Cors
     private static void AddCors(IServiceCollection services, CommonOptions options)
     {
-        services.AddCors(o => o.AddPolicy("FrontendCors", p => p
+        services.AddCors(o => o.AddPolicy(CommonOptions.FrontendCors.Name, p => p
             .WithOrigins(options.Presentation.FrontendCors.Origins)
             .AllowAnyMethod()
             .AllowAnyHeader()

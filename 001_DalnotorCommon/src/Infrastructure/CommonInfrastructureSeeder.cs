@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.Identity;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using Dalnotor.Common.Core;
 using Dalnotor.Common.Infrastructure.Persistence.Identity;
 
 namespace Dalnotor.Common.Infrastructure;
@@ -14,7 +15,7 @@ public static class CommonInfrastructureSeeder
     /// </summary>
     public static async Task SeedRolesAsync(RoleManager<ApplicationRole> roleManager, CancellationToken cancellationToken = default)
     {
-        foreach (var roleName in new[] { "Admin", "User" })
+        foreach (var roleName in new[] { CommonCoreConstants.UserRoles.Admin, CommonCoreConstants.UserRoles.User })
         {
             cancellationToken.ThrowIfCancellationRequested();
             if (await roleManager.RoleExistsAsync(roleName))

@@ -13,11 +13,11 @@ public readonly partial struct Coin : IValueObject<Coin, decimal>
     /// <summary>
     /// Fixed rate: 10 coins give 400.
     /// </summary>
-    public decimal GetPriceInRub() => Value * 40m;
+    public decimal GetPriceInRub() => Value * CommonCoreConstants.Coin.PriceInRub;
     /// <summary>
     /// Fixed rate: 10 coins give 5.
     /// </summary>
-    public decimal GetPriceInUsd() => Value * 0.5m;
+    public decimal GetPriceInUsd() => Value * CommonCoreConstants.Coin.PriceInUsd;
 
     [JsonConstructor]
     private Coin(decimal value)

@@ -9,11 +9,11 @@ internal sealed class TelegramAlertQueue : ITelegramAlertQueue
     private readonly IOptionsMonitor<CommonOptions> _commonOptions;
     private readonly ILogger<TelegramAlertQueue> _logger;
     /// <summary>
-    /// Holds up to 128 messages. When full, TryWrite returns false and the new message is dropped,
+    /// Holds up to QueueCapacity messages. When full, TryWrite returns false and the new message is dropped,
     /// which keeps producers from ever blocking. There is one consumer, the processor, and many
     /// producers.
     /// </summary>
-    private readonly Channel<TelegramAlertMessage> _channel = Channel.CreateBounded<TelegramAlertMessage>(new BoundedChannelOptions(128)
+    private readonly Channel<TelegramAlertMessage> _channel = Channel.CreateBounded<TelegramAlertMessage>(new BoundedChannelOptions(TelegramAlertsConstants.QueueCapacity)
     {
         FullMode = BoundedChannelFullMode.Wait,
         SingleReader = true,
@@ -65,7 +65,6 @@ internal sealed class TelegramAlertQueue : ITelegramAlertQueue
             return;
         }
  
-        // This 128 must stay in step with the channel capacity above.
-        _logger.QueueFullSkipping(128, entityId, title);
+        _logger.QueueFullSkipping(TelegramAlertsConstants.QueueCapacity, entityId, title);
     }
 }

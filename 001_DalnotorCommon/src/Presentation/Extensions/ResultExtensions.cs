@@ -59,7 +59,7 @@ public static class ResultExtensions
                 e => (object?)e.Select(x => x.Details).ToArray())
             : new Dictionary<string, object?>
             {
-                ["global-error"] = new[] { result.Error },
+                [GlobalErrorName] = new[] { result.Error },
             };
     }
 }
