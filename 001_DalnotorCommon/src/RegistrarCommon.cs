@@ -168,7 +168,7 @@ public sealed class RegistrarCommon
         
         TryAddS3(_services, options);
         TryAddEmail(_services, options);
-        AddLogginCachingTracing(_services, _loggingBuilder, _environment, options);
+        AddLoggingCachingTracing(_services, _loggingBuilder, _environment, options);
         
         AddCustomTelegramAlerts();
     }
@@ -230,7 +230,7 @@ public sealed class RegistrarCommon
     /// <summary>
     /// Решает, куда выдавать у всех свои логи.
     /// </summary>
-    private static void AddLogginCachingTracing(
+    private static void AddLoggingCachingTracing(
         IServiceCollection services, ILoggingBuilder loggingBuilder, IHostEnvironment environment, CommonOptions options)
     {
         services.AddCommonLogging(loggingBuilder, environment, options);

@@ -49,7 +49,7 @@ public sealed class UpdateAuditableInterceptor : SaveChangesInterceptor
         // change tracker.
         var auditableEntries = context.ChangeTracker.Entries<IAuditable>().ToArray();
         // Any user that is not an InternalUser, or no user at all, is recorded as "System".
-        var currentUserId = (currentUserProvider.GetUser() as InternalUser)?.UserName.Value ?? "System";
+        var currentUserName = (currentUserProvider.GetUser() as InternalUser)?.UserName.Value ?? "System";
 
         foreach (var entry in auditableEntries)
         {
@@ -58,15 +58,15 @@ public sealed class UpdateAuditableInterceptor : SaveChangesInterceptor
             if (entry.State == EntityState.Added)
             {
                 SetDateTimeValue(entry, nameof(IAuditable.CreatedAt), utcNow);
-                SetStringValue(entry, nameof(IAuditable.CreatedBy), currentUserId);
+                SetStringValue(entry, nameof(IAuditable.CreatedBy), currentUserName);
                 SetDateTimeValue(entry, nameof(IAuditable.UpdatedAt), utcNow);
-                SetStringValue(entry, nameof(IAuditable.UpdatedBy), currentUserId);
+                SetStringValue(entry, nameof(IAuditable.UpdatedBy), currentUserName);
             }
 
             if (entry.State == EntityState.Modified)
             {
                 SetDateTimeValue(entry, nameof(IAuditable.UpdatedAt), utcNow);
-                SetStringValue(entry, nameof(IAuditable.UpdatedBy), currentUserId);
+                SetStringValue(entry, nameof(IAuditable.UpdatedBy), currentUserName);
             }
         }
     }

@@ -7,17 +7,17 @@ internal sealed class EnrichMiddleware : IMiddleware
 {
     public Task InvokeAsync(HttpContext context, RequestDelegate next)
     {
-        string? ClientIp;
+        string? clientIp;
         // Same rule as the user provider: the first X-Forwarded-For entry, trimmed, otherwise the
         // connection address.
         if (context.Request.Headers.TryGetValue("X-Forwarded-For", out var forwarded))
-            ClientIp = forwarded.ToString().Split(',')[0].Trim();
+            clientIp = forwarded.ToString().Split(',')[0].Trim();
         else
-            ClientIp = context.Connection.RemoteIpAddress?.ToString();
+            clientIp = context.Connection.RemoteIpAddress?.ToString();
         
         // Logs are tagged with ClientIP, and "unknown" is used when neither the header nor a
         // remote address is available.
-        using (LogContext.PushProperty("ClientIP", ClientIp ?? "unknown"))
+        using (LogContext.PushProperty("ClientIP", clientIp ?? "unknown"))
         {
             return next(context);
         }

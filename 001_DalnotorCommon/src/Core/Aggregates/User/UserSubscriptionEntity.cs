@@ -21,8 +21,8 @@ public sealed class UserSubscriptionEntity : AuditableEntityBase<UserSubscriptio
     this.ExpiredAt = DateTime.UtcNow.Add(subscription.Duration);
   }
 
-  public IEnumerable<ISubscription> GetAvailableSubscriptions(IEnumerable<ISubscription> subcriptions) =>
-        subcriptions.Where(CanRenewal);
+  public IEnumerable<ISubscription> GetAvailableSubscriptions(IEnumerable<ISubscription> subscriptions) =>
+        subscriptions.Where(CanRenewal);
 
   public void Renewal(ISubscription subscription)
   {

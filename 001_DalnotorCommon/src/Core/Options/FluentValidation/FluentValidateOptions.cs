@@ -10,11 +10,11 @@ public sealed class FluentValidateOptions<TOptions>(IServiceProvider serviceProv
     where TOptions : class
 {
     /// <inheritdoc />
-    public ValidateOptionsResult Validate(string? name1, TOptions options)
+    public ValidateOptionsResult Validate(string? optionsName, TOptions options)
     {
         // A validator registered for a named options instance skips other names; with a null name
         // it validates every instance.
-        if (name != null && name != name1)
+        if (name != null && name != optionsName)
         {
             return ValidateOptionsResult.Skip;
         }
