@@ -59,7 +59,6 @@ internal sealed class ValidationBehavior<TRequest, TResponse>(IEnumerable<IValid
         // For Result<T> the matching ValidationResult<T> is built by reflection; the response type
         // must have exactly one generic argument at index 0.
         return (TResult)typeof(ValidationResult<>)
-            .GetGenericTypeDefinition()
             .MakeGenericType(typeof(TResult).GenericTypeArguments[0])
             .GetMethod(nameof(ValidationResult.WithErrors))!
             .Invoke(null, [ValidationMessage, errors]);

@@ -39,7 +39,7 @@ public class Result
     }
 
     /// <summary>
-    /// Возвращает еуспешный результат.
+    /// Возвращает успешный результат.
     /// </summary>
     protected Result()
     {

@@ -23,13 +23,13 @@ internal sealed class CustomJsonSerializerFactory : IHybridCacheSerializerFactor
         {
             // Decodes the whole sequence to a string first. A cached JSON "null" yields null
             // despite the non-null annotation.
-            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(source))!;
+            return JsonConvert.DeserializeObject<T>(Encoding.UTF8.GetString(source))!;
         }
 
         void IHybridCacheSerializer<T>.Serialize(T value, IBufferWriter<byte> target)
         {
             var json = JsonConvert.SerializeObject(value);
-            var bytes = System.Text.Encoding.UTF8.GetBytes(json);
+            var bytes = Encoding.UTF8.GetBytes(json);
             // GetSpan may return a larger span than asked for; Advance commits only the bytes
             // actually written.
             var span = target.GetSpan(bytes.Length);

@@ -20,7 +20,7 @@ public sealed class UpdateAuditableInterceptor : SaveChangesInterceptor
     /// Runs before every asynchronous save, so audit fields are stamped even when callers never set
     /// them. The synchronous SaveChanges path is not overridden here.
     /// </summary>
-    public override async ValueTask<InterceptionResult<int>> SavingChangesAsync(DbContextEventData eventData, InterceptionResult<int> result, CancellationToken cancellationToken = default(CancellationToken))
+    public override async ValueTask<InterceptionResult<int>> SavingChangesAsync(DbContextEventData eventData, InterceptionResult<int> result, CancellationToken cancellationToken = default)
     {
         if (eventData.Context != null)
         {

@@ -85,11 +85,11 @@ public abstract class ApplicationDbContextBase(DbContextOptions options)
     /// directly by consumers.
     /// </summary>
     protected DbSet<PaymentInvoiceEntity> PaymentInvoices { get; init; } = null!;
-    internal DbSet<Core.Aggregates.User.UserSubscriptionEntity> UserSubscriptions { get; init; } = null!;
+    internal DbSet<UserSubscriptionEntity> UserSubscriptions { get; init; } = null!;
     protected DbSet<WalletTransactionEntity> WalletTransactions { get; init; } = null!;
     protected DbSet<GameServerRemoteConnectionEntity> GameServerConnections { get; init; } = null!;
     internal DbSet<OutboxMessageEntity> OutboxMessages { get; init; } = null!;
-    public DbSet<Microsoft.AspNetCore.DataProtection.EntityFrameworkCore.DataProtectionKey> DataProtectionKeys { get; init; } = null!;
+    public DbSet<DataProtectionKey> DataProtectionKeys { get; init; } = null!;
 
     /// <summary>
     /// Only adds the event to the change tracker. It is stored by the next SaveChanges, in the same

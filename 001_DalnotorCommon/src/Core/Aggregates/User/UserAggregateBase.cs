@@ -7,8 +7,7 @@ namespace Dalnotor.Common.Core.Aggregates.User;
 public abstract class UserAggregateBase : Aggregate<UserId>
 {
   public UserSubscriptionEntity? Subscription { get; private set; }
-  protected UserAggregateBase()
-    : base() { }
+  protected UserAggregateBase() { }
   public void RenewalSubscription(ISubscription subscription)
   {
     // First subscription is created directly; later ones go through Renewal and its downgrade

@@ -36,7 +36,7 @@ public sealed class WalletAggregate : Aggregate<WalletId>, IHasOptimisticConcurr
     public WalletAggregate(UserId userId)
     {
         UserId = userId;
-        Balance = (Coin)decimal.Zero;
+        Balance = decimal.Zero;
         _transactions = new List<WalletTransactionEntity>();
     }
 
