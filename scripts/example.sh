@@ -6,4 +6,4 @@ cd "$(dirname "$0")/.."
 source scripts/postgres.sh
 start_postgres
 trap stop_postgres EXIT
-ASPNETCORE_ENVIRONMENT=Testing dotnet run --project 001_DalnotorCommon/example --urls http://127.0.0.1:5080
+ASPNETCORE_ENVIRONMENT=Testing dotnet run --project Dalnotor.Common/example --urls http://127.0.0.1:5080
