@@ -9,9 +9,9 @@ internal sealed class TelegramAlertQueue : ITelegramAlertQueue
     private readonly IOptionsMonitor<CommonOptions> _commonOptions;
     private readonly ILogger<TelegramAlertQueue> _logger;
     /// <summary>
-    /// Holds up to QueueCapacity messages. When full, TryWrite returns false and the new message is dropped,
-    /// which keeps producers from ever blocking. There is one consumer, the processor, and many
-    /// producers.
+    /// Holds up to QueueCapacity messages. When full, TryWrite returns false and the new message is
+    /// dropped, which keeps producers from ever blocking. There is one consumer, the processor, and
+    /// many producers.
     /// </summary>
     private readonly Channel<TelegramAlertMessage> _channel = Channel.CreateBounded<TelegramAlertMessage>(new BoundedChannelOptions(TelegramAlertsConstants.QueueCapacity)
     {
