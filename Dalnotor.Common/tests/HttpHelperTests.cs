@@ -2,8 +2,6 @@ using System.Net;
 using System.Security.Claims;
 using Microsoft.AspNetCore.Http;
 using Serilog;
-using Serilog.Core;
-using Serilog.Events;
 using Dalnotor.Common.Application.Extensions;
 using Dalnotor.Common.Core.Abstractions;
 using Dalnotor.Common.Core.Aggregates.Base;
@@ -92,7 +90,7 @@ public sealed class HttpHelperTests
     [Fact]
     public async Task Enrich_middleware_puts_the_client_ip_into_the_log_context()
     {
-        var sink = new CapturingSink();
+        var sink = new LogCapture();
         var logger = new LoggerConfiguration().Enrich.FromLogContext().WriteTo.Sink(sink).CreateLogger();
         var middleware = new EnrichMiddleware();
         var forwarded = new DefaultHttpContext();
@@ -131,12 +129,5 @@ public sealed class HttpHelperTests
         Assert.Equal(payload, PayloadJsonSerializer.Deserialize<IEntitlement>(PayloadJsonSerializer.Serialize(payload)));
         Assert.Equal(payload, PayloadJsonSerializer.Deserialize(PayloadJsonSerializer.Serialize(payload), typeof(IPayload)));
         Assert.Throws<CommonException>(() => EntityPayloadSerializer.DeserializeRequired<IEntitlement>("null"));
-    }
-
-    private sealed class CapturingSink : ILogEventSink
-    {
-        public List<LogEvent> Events { get; } = [];
-
-        public void Emit(LogEvent logEvent) => Events.Add(logEvent);
     }
 }

@@ -71,13 +71,15 @@ internal sealed class CapturingHandler(string host, Func<HttpRequestMessage, Htt
 }
 
 /// <summary>
-/// A Serilog sink that keeps the rendered message of each event.
+/// A Serilog sink that keeps each event.
 /// </summary>
 internal sealed class LogCapture : ILogEventSink
 {
-    public ConcurrentQueue<string> Messages { get; } = new();
+    public ConcurrentQueue<LogEvent> Events { get; } = new();
 
-    public void Emit(LogEvent logEvent) => Messages.Enqueue(logEvent.RenderMessage());
+    public IEnumerable<string> Messages => Events.Select(e => e.RenderMessage());
+
+    public void Emit(LogEvent logEvent) => Events.Enqueue(logEvent);
 }
 
 /// <summary>
